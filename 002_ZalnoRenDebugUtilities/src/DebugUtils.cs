@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 
 namespace ZalnoRen.DebugUtilities
 {
@@ -6,22 +7,23 @@ namespace ZalnoRen.DebugUtilities
     {
         public static void WriteLine(string source)
         {
-        
+            Debug.WriteLine(source);
         }
 
         public static void WriteLine(string source, Exception exception)
         {
-
+            Debug.WriteLine(exception, source);
         }
 
         public static void WriteLine(string source, Exception exception, object sourceObject)
         {
+            WriteLine(source, exception);
             try
             {
                 // Any exception thrown by the object's ToString is swallowed, so a faulty override
                 // never escapes from a logging call.
                 if (sourceObject != null)
-                    sourceObject.ToString();
+                    Debug.WriteLine(sourceObject.ToString(), source);
             }
             catch
             { }
@@ -29,7 +31,7 @@ namespace ZalnoRen.DebugUtilities
 
         public static void WriteLine(Exception exception)
         {
-
+            Debug.WriteLine(exception);
         }
 
         public static long GetCurrentProcessPrivateMemorySize64()
