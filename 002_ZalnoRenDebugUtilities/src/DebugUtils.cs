@@ -38,8 +38,11 @@ namespace ZalnoRen.DebugUtilities
         {
             // The value is in bytes and is read once per call, so each call gives a fresh
             // snapshot.
-            var val = System.Diagnostics.Process.GetCurrentProcess().PrivateMemorySize64;
-            return val;
+            using (var process = System.Diagnostics.Process.GetCurrentProcess())
+            {
+                var val = process.PrivateMemorySize64;
+                return val;
+            }
 
         }
     }
