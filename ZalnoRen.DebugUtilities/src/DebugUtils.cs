@@ -38,11 +38,8 @@ namespace ZalnoRen.DebugUtilities
         {
             // The value is in bytes and is read once per call, so each call gives a fresh
             // snapshot.
-            using (var process = System.Diagnostics.Process.GetCurrentProcess())
-            {
-                var val = process.PrivateMemorySize64;
-                return val;
-            }
+            using (var process = Process.GetCurrentProcess())
+                return process.PrivateMemorySize64;
 
         }
     }
