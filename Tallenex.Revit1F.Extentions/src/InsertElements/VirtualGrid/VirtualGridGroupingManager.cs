@@ -1,5 +1,4 @@
 using Tallenex.Revit1F.Extentions.InsertElements.Grouping;
-using Tallenex.Revit1F.Extentions.InsertElements.VirtualGrid;
 using Autodesk.Revit.DB.Mechanical;
 using System.Collections.Generic;
 

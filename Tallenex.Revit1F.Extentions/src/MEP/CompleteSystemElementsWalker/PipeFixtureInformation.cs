@@ -4,7 +4,7 @@ using Autodesk.Revit.DB;
 
 namespace Tallenex.Revit1F.Extentions.MEP.CompleteSystemElementsWalker
 {
-    public class PipeFixtureInformation : Object
+    public class PipeFixtureInformation
     {
         public int SK;
         public List<int> FixturIdList;
